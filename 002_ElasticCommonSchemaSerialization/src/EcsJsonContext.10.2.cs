@@ -1,0 +1,67 @@
+using System.Text.Json.Serialization;
+using Elastic.CommonSchema.Serialization;
+
+namespace Elastic.CommonSchema.Serialization
+{
+	// Each listed type gets generated JSON metadata, and a type left off this list has none in
+	// this context. The generated file is rebuilt from these attributes, so edit them here rather
+	// than there. The class must stay partial so the generated half can attach. WhenWritingNull
+	// drops every null property from the output, so unset nullable fields such as event durations
+	// or timestamps are omitted rather than written as null.
+	[JsonSerializable(typeof(EcsDocument))]
+	[JsonSerializable(typeof(Labels))]
+	[JsonSerializable(typeof(Agent))]
+	[JsonSerializable(typeof(As))]
+	[JsonSerializable(typeof(Client))]
+	[JsonSerializable(typeof(Cloud))]
+	[JsonSerializable(typeof(CodeSignature))]
+	[JsonSerializable(typeof(Container))]
+	[JsonSerializable(typeof(DataStream))]
+	[JsonSerializable(typeof(Destination))]
+	[JsonSerializable(typeof(Device))]
+	[JsonSerializable(typeof(Dll))]
+	[JsonSerializable(typeof(Dns))]
+	[JsonSerializable(typeof(Ecs))]
+	[JsonSerializable(typeof(Elf))]
+	[JsonSerializable(typeof(Email))]
+	[JsonSerializable(typeof(Error))]
+	[JsonSerializable(typeof(Event))]
+	[JsonSerializable(typeof(Faas))]
+	[JsonSerializable(typeof(File))]
+	[JsonSerializable(typeof(Geo))]
+	[JsonSerializable(typeof(Group))]
+	[JsonSerializable(typeof(Hash))]
+	[JsonSerializable(typeof(Host))]
+	[JsonSerializable(typeof(Http))]
+	[JsonSerializable(typeof(Interface))]
+	[JsonSerializable(typeof(Log))]
+	[JsonSerializable(typeof(Macho))]
+	[JsonSerializable(typeof(Network))]
+	[JsonSerializable(typeof(Observer))]
+	[JsonSerializable(typeof(Orchestrator))]
+	[JsonSerializable(typeof(Organization))]
+	[JsonSerializable(typeof(Os))]
+	[JsonSerializable(typeof(Package))]
+	[JsonSerializable(typeof(Pe))]
+	[JsonSerializable(typeof(Process))]
+	[JsonSerializable(typeof(Registry))]
+	[JsonSerializable(typeof(Related))]
+	[JsonSerializable(typeof(Risk))]
+	[JsonSerializable(typeof(Rule))]
+	[JsonSerializable(typeof(Server))]
+	[JsonSerializable(typeof(Service))]
+	[JsonSerializable(typeof(Source))]
+	[JsonSerializable(typeof(Threat))]
+	[JsonSerializable(typeof(Tls))]
+	[JsonSerializable(typeof(Url))]
+	[JsonSerializable(typeof(User))]
+	[JsonSerializable(typeof(UserAgent))]
+	[JsonSerializable(typeof(Vlan))]
+	[JsonSerializable(typeof(Volume))]
+	[JsonSerializable(typeof(Vulnerability))]
+	[JsonSerializable(typeof(X509))]
+	[JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
+	[JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
+	[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
+	public partial class EcsJsonContext : JsonSerializerContext { }
+}
