@@ -1,0 +1,6 @@
+namespace Elastic.Stack.ArtifactsApi.Resolvers
+{
+    internal sealed class ArtifactsSearchResponse
+    {
+    }
+}

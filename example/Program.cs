@@ -1,0 +1,10 @@
+using System;
+
+namespace Example;
+
+public static class Program
+{
+	public static void Main(string[] args)
+	{
+	}
+}
