@@ -1,0 +1,5 @@
+namespace Elastic.Clients.Elasticsearch;
+
+public static class Infer
+{
+}

@@ -1,0 +1,8 @@
+// Stand-in for the transport library's HTTP method.
+namespace Elastic.Transport;
+
+public enum HttpMethod
+{
+	GET,
+	POST
+}
