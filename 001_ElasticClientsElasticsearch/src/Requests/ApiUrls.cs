@@ -36,5 +36,11 @@ internal sealed class ApiUrls(string path, params string[] parts)
 
 internal static class ApiUrlLookup
 {
+	internal static readonly ApiUrls DataRecoveryGetRecovery = new("/_data_recovery/get_recovery", "recovery_id");
+	internal static readonly ApiUrls DataRecoveryGetRecoveryPoints = new("/_data_recovery/get_recovery_points");
+	internal static readonly ApiUrls DataRecoveryGetRecoverySources = new("/_data_recovery/get_recovery_sources");
+	internal static readonly ApiUrls DataRecoveryGetRpoSeries = new("/_data_recovery/get_rpo_series");
+	internal static readonly ApiUrls DataRecoveryListRecoveries = new("/_data_recovery/list_recoveries");
+	internal static readonly ApiUrls DataRecoveryStartRecovery = new("/_data_recovery/start_recovery");
 	internal static readonly ApiUrls EncryptionReset = new("/_encryption/reset");
 }

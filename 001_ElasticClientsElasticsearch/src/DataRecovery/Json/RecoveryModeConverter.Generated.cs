@@ -44,5 +44,5 @@ public sealed class RecoveryModeConverter : System.Text.Json.Serialization.JsonC
 		=> Read(ref reader, typeToConvert, options);
 
 	public override void WriteAsPropertyName(Utf8JsonWriter writer, RecoveryMode value, JsonSerializerOptions options)
-		=> Write(writer, value, options);
+		=> writer.WritePropertyName(value switch { RecoveryMode.Rename => MemberRename, RecoveryMode.Replace => MemberReplace, _ => throw new JsonException($"Invalid value '{value}' for enum '{nameof(RecoveryMode)}'.") });
 }

@@ -19,17 +19,17 @@ public sealed class RecoveryRunStatusConverter : JsonConverter<RecoveryRunStatus
 	/// </summary>
 	public override RecoveryRunStatus Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
 	{
-		if (reader.ValueTextEquals(MemberCompleted))
+		if (reader.ValueTextEquals(MemberCompleted.EncodedUtf8Bytes))
 		{
 			return RecoveryRunStatus.Completed;
 		}
 
-		if (reader.ValueTextEquals(MemberFailed))
+		if (reader.ValueTextEquals(MemberFailed.EncodedUtf8Bytes))
 		{
 			return RecoveryRunStatus.Failed;
 		}
 
-		if (reader.ValueTextEquals(MemberRunning))
+		if (reader.ValueTextEquals(MemberRunning.EncodedUtf8Bytes))
 		{
 			return RecoveryRunStatus.Running;
 		}
@@ -73,11 +73,11 @@ public sealed class RecoveryRunStatusConverter : JsonConverter<RecoveryRunStatus
 		}
 	}
 	/// <summary>
-	/// The property-name forms reuse the value logic, so the enum can key a dictionary under the
-	/// same spellings and errors.
+	/// The property-name forms use the value spellings and errors, so the enum can key a dictionary
+	/// under the same spellings.
 	/// </summary>
 	public override RecoveryRunStatus ReadAsPropertyName(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
 		Read(ref reader, typeToConvert, options);
 	public override void WriteAsPropertyName(Utf8JsonWriter writer, RecoveryRunStatus value, JsonSerializerOptions options) =>
-		Write(writer, value, options);
+		writer.WritePropertyName(value switch { RecoveryRunStatus.Completed => MemberCompleted, RecoveryRunStatus.Failed => MemberFailed, RecoveryRunStatus.Running => MemberRunning, _ => throw new JsonException($"Invalid value '{value}' for enum '{nameof(RecoveryRunStatus)}'.") });
 }

@@ -17,12 +17,12 @@ public sealed class SourceTypeConverter : JsonConverter<SourceType>
 	/// </summary>
 	public override SourceType Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
 	{
-		if (reader.ValueTextEquals(MemberDataStream))
+		if (reader.ValueTextEquals(MemberDataStream.EncodedUtf8Bytes))
 		{
 			return SourceType.DataStream;
 		}
 
-		if (reader.ValueTextEquals(MemberIndex))
+		if (reader.ValueTextEquals(MemberIndex.EncodedUtf8Bytes))
 		{
 			return SourceType.Index;
 		}
@@ -62,5 +62,5 @@ public sealed class SourceTypeConverter : JsonConverter<SourceType>
 	public override SourceType ReadAsPropertyName(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
 		Read(ref reader, typeToConvert, options);
 	public override void WriteAsPropertyName(Utf8JsonWriter writer, SourceType value, JsonSerializerOptions options) =>
-		Write(writer, value, options);
+		writer.WritePropertyName(value switch { SourceType.DataStream => MemberDataStream, SourceType.Index => MemberIndex, _ => throw new JsonException($"Invalid value '{value}' for enum '{nameof(SourceType)}'.") });
 }
