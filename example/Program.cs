@@ -2,8 +2,10 @@ using System;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Elastic.Clients.Elasticsearch;
+using Elastic.Clients.Elasticsearch.Analysis;
 using Elastic.Clients.Elasticsearch.DataRecovery;
 using Elastic.Clients.Elasticsearch.Encryption;
+using Elastic.Clients.Elasticsearch.Mapping;
 
 namespace Example;
 
@@ -25,5 +27,14 @@ public static class Program
 		const string recoveryBody = """{"destination_mode":"rename","failures":[],"metadata":{"owner":"ops"},"recovery_id":"r-7","started_at":"2024-05-01T10:00:00+00:00","status":"running","total_failure_count":0}""";
 		var recovery = JsonSerializer.Deserialize<GetRecoveryResponse>(recoveryBody, settings.SerializerOptions)!;
 		Console.WriteLine($"GetRecoveryResponse: id={recovery.RecoveryId} status={recovery.Status} mode={recovery.DestinationMode} started={recovery.StartedAt:O} owner={recovery.Metadata["owner"]}");
+	
+		foreach (var analyzerBody in new[] { """{"type":"standard"}""", "{}", """{"type":"phonetic","encoder":"metaphone"}""" })
+		{
+			var analyzer = JsonSerializer.Deserialize<IAnalyzer>(analyzerBody, settings.SerializerOptions)!;
+			Console.WriteLine($"Analyzer {analyzerBody} read as {analyzer.GetType().Name}, written as {JsonSerializer.Serialize(analyzer, settings.SerializerOptions)}");
+		}
+
+		var property = JsonSerializer.Deserialize<UnknownProperty>("""{"type":"semantic_text","inference_id":"e5"}""", settings.SerializerOptions)!;
+		Console.WriteLine($"UnknownProperty: type={property.Type}, written as {JsonSerializer.Serialize(property, settings.SerializerOptions)}");
 	}
 }

@@ -7,6 +7,7 @@ namespace Elastic.Clients.Elasticsearch;
 
 public interface IElasticsearchClientSettings
 {
+	VariantRegistry Variants { get; }
 }
 
 public sealed class ElasticsearchClientSettings : IElasticsearchClientSettings
@@ -14,11 +15,15 @@ public sealed class ElasticsearchClientSettings : IElasticsearchClientSettings
 	public ElasticsearchClientSettings(Uri node)
 	{
 		Node = node;
-		SerializerOptions = new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull };
-		SerializerOptions.SetContext(this);
+		SerializerOptions = new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, Converters = { new ContextCarrier(this) } };
 	}
 
 	public Uri Node { get; }
+
+	/// <summary>
+	/// The application's own variants of the client's polymorphic types; register them at startup.
+	/// </summary>
+	public VariantRegistry Variants { get; } = new();
 
 	/// <summary>
 	/// The options that the client reads and writes request and response bodies with.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -9,16 +8,15 @@ namespace Elastic.Clients.Elasticsearch.Serialization;
 
 internal static class JsonSerializationExtensions
 {
-	private static readonly ConditionalWeakTable<JsonSerializerOptions, object> Contexts = new();
-
-	public static void SetContext(this JsonSerializerOptions options, object context) => Contexts.AddOrUpdate(options, context);
-
 	public static bool TryGetContext<T>(this JsonSerializerOptions options, [NotNullWhen(true)] out T? context)
 	{
-		if (Contexts.TryGetValue(options, out var value) && value is T found)
+		foreach (var converter in options.Converters)
 		{
-			context = found;
-			return true;
+			if (converter is ContextCarrier { Context: T found })
+			{
+				context = found;
+				return true;
+			}
 		}
 
 		context = default;
@@ -176,4 +174,19 @@ internal static class JsonSerializationExtensions
 
 		writer.WriteEndObject();
 	}
+}
+
+/// <summary>
+/// Carries an object (the client's settings) in serializer options, so that converters find it with
+/// <c>TryGetContext</c>; it converts no type.
+/// </summary>
+internal sealed class ContextCarrier(object context) : JsonConverter<object>
+{
+	public object Context { get; } = context;
+
+	public override bool CanConvert(Type typeToConvert) => false;
+
+	public override object Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) => throw new NotSupportedException();
+
+	public override void Write(Utf8JsonWriter writer, object value, JsonSerializerOptions options) => throw new NotSupportedException();
 }
