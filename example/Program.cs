@@ -36,5 +36,7 @@ public static class Program
 
 		var property = JsonSerializer.Deserialize<UnknownProperty>("""{"type":"semantic_text","inference_id":"e5"}""", settings.SerializerOptions)!;
 		Console.WriteLine($"UnknownProperty: type={property.Type}, written as {JsonSerializer.Serialize(property, settings.SerializerOptions)}");
+	
+		EcsDocumentJob.Run();
 	}
 }

@@ -69,23 +69,9 @@ namespace Elastic.CommonSchema.Serialization
     [JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.46610")]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext
         , global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
-        /// <summary>
-        /// Metadata for type <see cref="ProcessIo" />.
-        /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<ProcessIo> ProcessIo { get; }
-        /// <summary>
-        /// Metadata for type <see cref="ProcessTty" />.
-        /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<ProcessTty> ProcessTty { get; }
-        /// <summary>
-        /// Metadata for type <see cref="global::System.DateTimeOffset" />.
-        /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::System.DateTimeOffset> DateTimeOffset { get; }
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ProcessPreviousPropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
             var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[22];

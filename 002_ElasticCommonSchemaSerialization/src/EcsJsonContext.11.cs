@@ -61,8 +61,6 @@ namespace Elastic.CommonSchema.Serialization
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.Volume))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.Vulnerability))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "9.0.12.36511")]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ProcessPropInit(global::System.Text.Json.JsonSerializerOptions options)

@@ -72,8 +72,6 @@ namespace Elastic.CommonSchema.Serialization
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "9.0.12.36511")]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         // Builds the property list used when serializing and deserializing

@@ -64,7 +64,6 @@ namespace Elastic.CommonSchema.Serialization
 	[JsonSerializable(typeof(X509))]
 	[JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
 	[JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
-	[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
 	public partial class EcsJsonContext : JsonSerializerContext
 	{
 		// Builds the property table for ThreatEnrichments against the options passed in. Each call

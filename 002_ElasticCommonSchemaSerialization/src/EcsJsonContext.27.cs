@@ -60,8 +60,6 @@ namespace Elastic.CommonSchema.Serialization;
 [JsonSerializable(typeof(X509))]
 [JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
 [JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-[GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.46610")]
 public partial class EcsJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
 {
 	private void TlsSerializeHandler(Utf8JsonWriter writer, Tls value)

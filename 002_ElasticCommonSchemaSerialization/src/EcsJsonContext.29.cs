@@ -59,34 +59,8 @@ namespace Elastic.CommonSchema.Serialization;
 [JsonSerializable(typeof(X509))]
 [JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
 [JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-[System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.46610")]
 public partial class EcsJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
 {
-	private JsonTypeInfo<Vlan> _Vlan;
-
-	private JsonTypeInfo<Volume> _Volume;
-
-	private static readonly JsonEncodedText PropName_id;
-
-	private static readonly JsonEncodedText PropName_name;
-
-	private static readonly JsonEncodedText PropName_domain;
-
-	private static readonly JsonEncodedText PropName_hash;
-
-	private static readonly JsonEncodedText PropName_email;
-
-	private static readonly JsonEncodedText PropName_full_name;
-
-	private static readonly JsonEncodedText PropName_roles;
-
-	public JsonTypeInfo<Email> Email { get; }
-
-	public JsonTypeInfo<Hash> Hash { get; }
-
-	public JsonTypeInfo<UserTarget> UserTarget { get; }
-
 	private static JsonPropertyInfo[] UserTargetPropInit(JsonSerializerOptions options)
 	{
 		JsonPropertyInfo[] array = new JsonPropertyInfo[7];

@@ -59,30 +59,12 @@ namespace Elastic.CommonSchema.Serialization
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Elastic.CommonSchema.X509))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(
-        DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.46610")]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         /// <summary>
         ///   Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessIo> ProcessIo => (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessIo>)Options.GetTypeInfo(typeof(global::Elastic.CommonSchema.ProcessIo));
-
-        /// <summary>
-        ///   Defines the source generated JSON serialization contract metadata for a given type.
-        /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessParent> ProcessParent => (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessParent>)Options.GetTypeInfo(typeof(global::Elastic.CommonSchema.ProcessParent));
-
-        /// <summary>
-        ///   Defines the source generated JSON serialization contract metadata for a given type.
-        /// </summary>
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessParentGroupLeader> ProcessParentGroupLeader => (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessParentGroupLeader>)Options.GetTypeInfo(typeof(global::Elastic.CommonSchema.ProcessParentGroupLeader));
-
-        /// <summary>
-        ///   Defines the source generated JSON serialization contract metadata for a given type.
-        /// </summary>
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessTty> ProcessTty => (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Elastic.CommonSchema.ProcessTty>)Options.GetTypeInfo(typeof(global::Elastic.CommonSchema.ProcessTty));
 
         /// <summary>
         ///   Defines the source generated JSON serialization contract metadata for a given type.

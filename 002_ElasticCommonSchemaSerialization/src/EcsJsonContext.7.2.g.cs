@@ -3,7 +3,6 @@ namespace Elastic.CommonSchema.Serialization
     /// <summary>
     ///     Source-generated JSON serialization context for <see cref="Elastic.CommonSchema"/>.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.46610")]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.EcsDocument))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.Labels))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.Agent))]
@@ -58,7 +57,6 @@ namespace Elastic.CommonSchema.Serialization
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ProcessSessionLeaderPropInit(global::System.Text.Json.JsonSerializerOptions options)

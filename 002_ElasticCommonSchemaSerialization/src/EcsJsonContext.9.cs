@@ -12,7 +12,7 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
-using static Elastic.CommonSchema.Serialization.ParserIntermediary;
+using System;
 
 namespace Elastic.CommonSchema.Serialization;
 
@@ -73,7 +73,6 @@ namespace Elastic.CommonSchema.Serialization;
 [JsonSerializable(typeof(X509))]
 [JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
 [JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
-[JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
 public partial class EcsJsonContext : JsonSerializerContext
 {
 	/// <summary>

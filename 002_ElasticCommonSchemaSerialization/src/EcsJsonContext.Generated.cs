@@ -15,8 +15,6 @@ namespace Elastic.CommonSchema.Serialization
     // applies to every entry below because each leaves its own IgnoreCondition unset. Each
     // JsonSerializable attribute registers one type this context can supply metadata for,
     // including Host and the Geo, Os and Risk types used by its nested members.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.12.36511")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(EcsDocument))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(Labels))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(Agent))]

@@ -7,8 +7,6 @@
 
 namespace Elastic.CommonSchema.Serialization
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.12.36511")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptions(DefaultIgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull)]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(EcsDocument))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(Labels))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(Agent))]

@@ -12,7 +12,6 @@ namespace Elastic.CommonSchema.Serialization
     using System.Text.Encodings.Web;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
 
     public partial class EcsJsonContext

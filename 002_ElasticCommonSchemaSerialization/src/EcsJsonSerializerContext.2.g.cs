@@ -20,7 +20,6 @@ namespace Elastic.CommonSchema.Serialization
     using global::System.Runtime.CompilerServices;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     /// <summary>

@@ -62,8 +62,6 @@ namespace Elastic.CommonSchema.Serialization
     [JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
     [JsonSerializable(typeof(Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
     [JsonSerializable(typeof(Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.46610")]
     public partial class EcsJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         /// <remarks>Runtime type: <see cref="ProcessEntryLeaderParentSessionLeader"/></remarks>

@@ -3,13 +3,10 @@ using System.Buffers;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 namespace Elastic.CommonSchema.Serialization
 {
-    using ParserIntermediary = Elastic.CommonSchema.Serialization.EcsDocumentParsing;
-    
     /// <summary>
     /// The default <see cref="JsonSerializerContext"/> for serializing the contents of this file.
     /// </summary>
@@ -65,10 +62,8 @@ namespace Elastic.CommonSchema.Serialization
     [JsonSerializable(typeof(global::Elastic.CommonSchema.Volume))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.Vulnerability))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
-    [JsonSerializable(typeof(global::Elastic.CommonSchema.Serialization.EcsDocumentParsing.LogOriginInvalid))]
-    [JsonSerializable(typeof(global::Elastic.CommonSchema.Serialization.EcsDocumentParsing.LogFileOriginInvalid))]
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.46610")]
+    [JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))]
+    [JsonSerializable(typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))]
     public partial class EcsJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         /// <inheritdoc cref="IJsonTypeInfoResolver.GetTypeInfo(Type, JsonSerializerOptions)"/>
@@ -469,12 +464,12 @@ namespace Elastic.CommonSchema.Serialization
                 return Create_Rule(options);
             }
 
-            if (type == typeof(global::Elastic.CommonSchema.Serialization.EcsDocumentParsing.LogFileOriginInvalid))
+            if (type == typeof(global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid))
             {
                 return Create_LogFileOriginInvalid(options);
             }
 
-            if (type == typeof(global::Elastic.CommonSchema.Serialization.EcsDocumentParsing.LogOriginInvalid))
+            if (type == typeof(global::Elastic.CommonSchema.ParserIntermediary.LogOriginInvalid))
             {
                 return Create_LogOriginInvalid(options);
             }

@@ -6,15 +6,12 @@ using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 #nullable enable annotations
 
 namespace Elastic.CommonSchema.Serialization
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.12.36511")]
-    [JsonSourceGenerationOptionsAttribute(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.EcsDocument))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.Labels))]
     [JsonSerializable(typeof(global::Elastic.CommonSchema.Agent))]

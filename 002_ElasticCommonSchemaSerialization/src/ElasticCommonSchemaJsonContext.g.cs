@@ -66,13 +66,8 @@ namespace Elastic.CommonSchema.Serialization
     [JsonSerializable(typeof(global::Elastic.CommonSchema.X509))]
     [JsonSerializable(typeof(ParserIntermediary.LogOriginInvalid))]
     [JsonSerializable(typeof(ParserIntermediary.LogFileOriginInvalid))]
-    [JsonSourceGenerationOptions(DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "9.0.12.36511")]
     public partial class EcsJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
-        private JsonTypeInfo<global::Elastic.CommonSchema.X509>? _X509;
-        public JsonTypeInfo<float?> NullableSingle { get; }
-        public JsonTypeInfo<global::Elastic.CommonSchema.Vulnerability> Vulnerability { get; }
         public JsonTypeInfo<global::Elastic.CommonSchema.X509> X509
         {
             get => _X509 ??= (JsonTypeInfo<global::Elastic.CommonSchema.X509>)Options.GetTypeInfo(typeof(global::Elastic.CommonSchema.X509));

@@ -68,7 +68,6 @@ namespace Elastic.CommonSchema.Serialization
     /// <item><description><see cref="global::Elastic.CommonSchema.ParserIntermediary.LogFileOriginInvalid"/></description></item>
     /// </list>
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.46610")]
     public partial class EcsJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] EventPropInit(global::System.Text.Json.JsonSerializerOptions options)

@@ -1,0 +1,9 @@
+namespace Elastic.CommonSchema.ParserIntermediary;
+
+public class LogOriginInvalid
+{
+}
+
+public class LogFileOriginInvalid
+{
+}
