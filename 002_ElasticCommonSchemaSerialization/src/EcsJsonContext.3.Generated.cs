@@ -10,7 +10,7 @@
 namespace Elastic.CommonSchema.Serialization
 {
 	// Each JsonSerializable entry adds one root type the context can handle. The
-	// JsonSourceGenerationOptions attribute further down sets WhenWritingNull as the default
+	// JsonSourceGenerationOptions attribute in EcsJsonContext.partial.cs sets WhenWritingNull as the default
 	// ignore condition. Because every Tls descriptor below leaves IgnoreCondition null, that
 	// default decides for all of them: an unset property is dropped from the output instead of
 	// being written as a JSON null.
