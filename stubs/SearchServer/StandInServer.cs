@@ -43,7 +43,7 @@ public static class StandInServer
 			{
 				context = listener.GetContext();
 			}
-			catch (Exception) when (!listener.IsListening)
+			catch (Exception e) when (e is HttpListenerException or ObjectDisposedException)
 			{
 				return;
 			}
